@@ -211,16 +211,11 @@ namespace WidgetServiceStub
 
         private string Page()
         {
-            if (zones.Count == 0)
-            {
-                return "empty";
-            }
-
-            return string.Join("; ", zones.Select(zone => "zone " + zone.Key + ": " + (zone.Value.Count == 0 ? "none" :
+            string page = zones.Count == 0 ? "empty" : string.Join("; ", zones.Select(zone => "zone " + zone.Key + ": " + (zone.Value.Count == 0 ? "none" :
                 string.Join(", ", zone.Value.Select((w, row) => string.Format("row {0} #{1} widget {2} {3}x{4}{5}{6}{7}",
                     row, w.Id, w.WidgetId, w.Width, w.Height, w.Expanded ? " expanded" : " collapsed",
-                    w.Maximized ? " maximized" : "", w.State == null ? "" : " state \"" + w.State + "\""))))))
-                + (Permissions == null ? "" : "; permissions \"" + Permissions + "\"");
+                    w.Maximized ? " maximized" : "", w.State == null ? "" : " state \"" + w.State + "\""))))));
+            return page + (Permissions == null ? "" : "; permissions \"" + Permissions + "\"");
         }
     }
 }
